@@ -12,7 +12,6 @@ using ZALNOVIO.Library.Models.ServiceParameters.API.Computer;
 using ZALNOVIO.Library.Models.ServiceParameters.API.ComputerMaintenanceWindow;
 using Prism.Events;
 using Prism.Logging;
-using Prism.Services;
 using ZALNOVIO.Library.Models.SprocModels;
 using ZALNOVIO.Library.Models.ServiceParameters.API.Dashboard;
 

@@ -10,7 +10,6 @@ using ZALNOVIO.Library.Models.Payloads;
 using ZALNOVIO.Library.Models.SprocModels;
 using Prism.Events;
 using Prism.Logging;
-using Prism.Services;
 
 namespace ZALNOVIO.Client.Services
 {

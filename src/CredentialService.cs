@@ -9,7 +9,6 @@ using ZALNOVIO.Library.Models;
 using ZALNOVIO.Library.Models.Payloads;
 using Prism.Events;
 using Prism.Logging;
-using Prism.Services;
 using ZALNOVIO.Library.Models.ServiceParameters.API.Credential;
 
 namespace ZALNOVIO.Client.Services

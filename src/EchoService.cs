@@ -1,6 +1,5 @@
 using Prism.Events;
 using Prism.Logging;
-using Prism.Services;
 using System;
 using System.Threading.Tasks;
 using ZALNOVIO.Client.Services.Common.Classes;

@@ -9,7 +9,6 @@ using ZALNOVIO.Library.Models.Payloads;
 using ZALNOVIO.Licensing.Models;
 using Prism.Events;
 using Prism.Logging;
-using Prism.Services;
 
 namespace ZALNOVIO.Client.Services
 {

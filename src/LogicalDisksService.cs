@@ -8,7 +8,6 @@ using ZALNOVIO.Library.Models.Payloads;
 using ZALNOVIO.Library.Models.ServiceParameters.API.LogicalDisks;
 using Prism.Events;
 using Prism.Logging;
-using Prism.Services;
 using ZALNOVIO.Library.Models.SprocModels;
 using System.Collections.ObjectModel;
 

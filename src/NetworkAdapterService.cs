@@ -9,7 +9,6 @@ using ZALNOVIO.Library.Models.Payloads.ServerExplorer;
 using ZALNOVIO.Library.Models.ServiceParameters.API.NetworkAdapter;
 using Prism.Events;
 using Prism.Logging;
-using Prism.Services;
 using System.Collections.ObjectModel;
 using ZALNOVIO.Library.Models.SprocModels;
 

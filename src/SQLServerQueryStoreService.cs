@@ -1,7 +1,6 @@
 using System.Net.Http;
 using System.Net.Http.Formatting;
 using System.Threading.Tasks;
-using Microsoft.Practices.ObjectBuilder2;
 using Prism.Events;
 using Prism.Logging;
 using ZALNOVIO.Client.Services.Common.Classes;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ServiceModel.Channels;
 using System.Threading.Tasks;
-using Microsoft.Practices.ObjectBuilder2;
 using Prism.Events;
 using Prism.Logging;
 using ZALNOVIO.Client.Services.Common.Classes;
@@ -12,7 +11,6 @@ using ZALNOVIO.Interfaces.Client;
 using ZALNOVIO.Library.Models;
 using ZALNOVIO.Library.Models.ServiceParameters.API.Tag;
 using ZALNOVIO.Library.Models.SprocModels;
-using GALRINOR.Library.Common.Classes;
 
 namespace ZALNOVIO.Client.Services
 {

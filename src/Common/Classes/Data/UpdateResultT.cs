@@ -1,0 +1,13 @@
+namespace ZALNOVIO.Client.Services.Common.Classes.Data
+{
+    /// <summary>
+    /// The outcome of an update call, with the item as the server saved it.
+    /// </summary>
+    public class UpdateResult<T> : UpdateResult
+    {
+        /// <summary>
+        /// The saved item, carrying the values the server assigned.
+        /// </summary>
+        public T Item { get; set; }
+    }
+}

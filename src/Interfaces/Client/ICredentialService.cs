@@ -1,0 +1,25 @@
+using System.Collections.ObjectModel;
+using System.Security.Claims;
+using System.Threading.Tasks;
+using System;
+using Prism.Logging;
+using ZALNOVIO.Client.Services.Common.Classes.Data;
+using ZALNOVIO.Client.Services.Common.Classes;
+using ZALNOVIO.Library.Models.Payloads;
+using ZALNOVIO.Library.Models.ServiceParameters.API.Credential;
+using ZALNOVIO.Library.Models;
+
+namespace ZALNOVIO.Interfaces.Client
+{
+    /// <summary>
+    /// The calls of CredentialService, as the host sees them.
+    /// </summary>
+    public interface ICredentialService
+    {
+        Task<ObservableCollection<CredentialDisplay>> GetCredentialsForDisplay();
+        Task<InsertResult<Credentials>> InsertCredential(Credentials item);
+        Task<InsertResult<Credentials>> InsertCredentialWithEncryptedPassword(Credentials item);
+        Task SetCredentialPassword(SetCredentialPasswordParams parameters);
+        Task<DeleteResult> DeleteCredentialById(int id);
+    }
+}

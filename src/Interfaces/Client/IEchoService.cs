@@ -1,0 +1,17 @@
+using System.Threading.Tasks;
+using System;
+using Prism.Logging;
+using ZALNOVIO.Client.Services.Common.Classes;
+using ZALNOVIO.Library.Models.Payloads;
+
+namespace ZALNOVIO.Interfaces.Client
+{
+    /// <summary>
+    /// The calls of EchoService, as the host sees them.
+    /// </summary>
+    public interface IEchoService
+    {
+        Task<EchoTestGetResult> TestGet();
+        Task<EchoTestDatabaseResult> TestDatabase();
+    }
+}

@@ -1,0 +1,22 @@
+using System.Collections.ObjectModel;
+using System.Threading.Tasks;
+using System;
+using Prism.Logging;
+using ZALNOVIO.Client.Services.Common.Classes.Data;
+using ZALNOVIO.Client.Services.Common.Classes;
+using ZALNOVIO.Library.Models.ServiceParameters.API.EntityAttributes;
+using ZALNOVIO.Library.Models.ServiceParameters.API.Generic;
+using ZALNOVIO.Library.Models;
+
+namespace ZALNOVIO.Interfaces.Client
+{
+    /// <summary>
+    /// The calls of EntityAttributeService, as the host sees them.
+    /// </summary>
+    public interface IEntityAttributeService
+    {
+        Task<DeleteResult> DeleteEntityAttributeById(int id);
+        Task<ObservableCollection<EntityAttribute>> GetEntityAttributes(string entityType, int entityId, bool includeNonExistingValues = false);
+        Task<SaveResult> SaveEntityAttribute(EntityAttribute attribute);
+    }
+}

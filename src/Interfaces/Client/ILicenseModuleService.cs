@@ -1,0 +1,23 @@
+using System.Collections.ObjectModel;
+using System.Linq;
+using System.Threading.Tasks;
+using Prism.Logging;
+using ZALNOVIO.Client.Services.Common.Classes.Data;
+using ZALNOVIO.Client.Services.Common.Classes;
+using ZALNOVIO.Library.Models.Payloads;
+using ZALNOVIO.Library.Models.ServiceParameters.API.LicenseModule;
+using ZALNOVIO.Library.Models;
+
+namespace ZALNOVIO.Interfaces.Client
+{
+    /// <summary>
+    /// The calls of LicenseModuleService, as the host sees them.
+    /// </summary>
+    public interface ILicenseModuleService
+    {
+        Task<ObservableCollection<LicenseModule>> GetAllLicenseModule();
+        Task<ObservableCollection<ComputerLicenseModule>> GetComputerLicenseModule(int ComputerId);
+        Task<ObservableCollection<LicenseModuleWithAvailability>> GetLicenseModulesWithAvailability();
+        Task<SaveResult<ObservableCollection<ComputerLicenseModule>>> SaveComputerLicenseModule(int ComputerId, ObservableCollection<ComputerLicenseModule> Data);
+    }
+}

@@ -1,0 +1,21 @@
+using System.Collections.ObjectModel;
+using System.Threading.Tasks;
+using Prism.Logging;
+using ZALNOVIO.Client.Services.Common.Classes;
+using ZALNOVIO.Library.Models.ServiceParameters.API.Generic;
+using ZALNOVIO.Library.Models.SprocModels;
+using ZALNOVIO.Library.Models;
+
+namespace ZALNOVIO.Interfaces.Client
+{
+    /// <summary>
+    /// The calls of PhysicalDisksService, as the host sees them.
+    /// </summary>
+    public interface IPhysicalDisksService
+    {
+        Task<ObservableCollection<PhysicalDisks>> GetByComputerId(IdParam parameters);
+        Task<PhysicalDisks> GetByLogicalDiskId(IdParam parameters);
+        Task<PhysicalDisks> GetById(IdParam parameters);
+        Task<PhysicalDiskProperties> GetPhysicalDiskPropertiesById(IdParam parameters);
+    }
+}

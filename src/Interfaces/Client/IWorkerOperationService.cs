@@ -1,0 +1,20 @@
+using System.Collections.ObjectModel;
+using System.Threading.Tasks;
+using Prism.Logging;
+using ZALNOVIO.Client.Services.Common.Classes.Data;
+using ZALNOVIO.Client.Services.Common.Classes;
+using ZALNOVIO.Library.Models.ServiceParameters.API.WorkerOperation;
+using ZALNOVIO.Library.Models;
+
+namespace ZALNOVIO.Interfaces.Client
+{
+    /// <summary>
+    /// The calls of WorkerOperationService, as the host sees them.
+    /// </summary>
+    public interface IWorkerOperationService
+    {
+        Task<WorkerOperation> GetWorkerOperationById(int id);
+        Task<ObservableCollection<WorkerOperation>> GetNonSystemWorkerOperation();
+        Task<UpdateResult<WorkerOperation>> Update(WorkerOperation item);
+    }
+}

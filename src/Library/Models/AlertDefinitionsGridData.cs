@@ -1,0 +1,9 @@
+namespace ZALNOVIO.Library.Models
+{
+    /// <summary>
+    /// Alert Definitions Grid Data, as returned by api/AlertEngine/GetAlertDefinitionsGridData.
+    /// </summary>
+    public class AlertDefinitionsGridData
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ZALNOVIO.Library.Models
+{
+    /// <summary>
+    /// Alert Equality, as returned by api/AlertEngine/GetAlertEqualities.
+    /// </summary>
+    public class AlertEquality
+    {
+    }
+}

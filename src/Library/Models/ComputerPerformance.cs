@@ -1,0 +1,9 @@
+namespace ZALNOVIO.Library.Models
+{
+    /// <summary>
+    /// Computer Performance, as returned by api/Charting/ComputerPerformance and other routes.
+    /// </summary>
+    public class ComputerPerformance
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ZALNOVIO.Library.Models.Dashboard
+{
+    /// <summary>
+    /// Alert Dashboard Alert, as returned by api/Dashboard/GetMainAlertDashboardData.
+    /// </summary>
+    public class AlertDashboardAlert
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ZALNOVIO.Library.Models
+{
+    /// <summary>
+    /// Domains.
+    /// </summary>
+    public class Domains
+    {
+    }
+}

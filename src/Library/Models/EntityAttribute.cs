@@ -1,0 +1,9 @@
+namespace ZALNOVIO.Library.Models
+{
+    /// <summary>
+    /// Entity Attribute, posted to api/EntityAttributes/SaveEntityAttribute.
+    /// </summary>
+    public class EntityAttribute
+    {
+    }
+}

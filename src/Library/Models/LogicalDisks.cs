@@ -1,0 +1,9 @@
+namespace ZALNOVIO.Library.Models
+{
+    /// <summary>
+    /// Logical Disks, as returned by api/LogicalDisks/GetLogicalDiskById.
+    /// </summary>
+    public class LogicalDisks
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ZALNOVIO.Library.Models
+{
+    /// <summary>
+    /// Notes, posted to api/Notes/DeleteNote and other routes.
+    /// </summary>
+    public class Notes
+    {
+    }
+}

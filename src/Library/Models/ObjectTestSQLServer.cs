@@ -1,0 +1,9 @@
+namespace ZALNOVIO.Library.Models
+{
+    /// <summary>
+    /// Object Test SQLServer.
+    /// </summary>
+    public class ObjectTestSQLServer
+    {
+    }
+}

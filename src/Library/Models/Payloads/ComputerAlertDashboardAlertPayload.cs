@@ -1,0 +1,9 @@
+namespace ZALNOVIO.Library.Models.Payloads
+{
+    /// <summary>
+    /// Computer Alert Dashboard Alert Payload, as returned by api/Dashboard/GetComputerAlertDashboardData.
+    /// </summary>
+    public class ComputerAlertDashboardAlertPayload
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ZALNOVIO.Library.Models.Payloads.Database
+{
+    /// <summary>
+    /// SQLServer Instance Properties.
+    /// </summary>
+    public class SQLServerInstanceProperties
+    {
+    }
+}

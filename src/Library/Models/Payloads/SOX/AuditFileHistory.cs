@@ -1,0 +1,9 @@
+namespace ZALNOVIO.Library.Models.Payloads.SOX
+{
+    /// <summary>
+    /// Audit File History, as returned by api/SOX/GetComputerAuditFileHistory.
+    /// </summary>
+    public class AuditFileHistory
+    {
+    }
+}

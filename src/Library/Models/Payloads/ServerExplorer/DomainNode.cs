@@ -1,0 +1,9 @@
+namespace ZALNOVIO.Library.Models.Payloads.ServerExplorer
+{
+    /// <summary>
+    /// Domain Node.
+    /// </summary>
+    public class DomainNode
+    {
+    }
+}

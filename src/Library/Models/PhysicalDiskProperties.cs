@@ -1,0 +1,9 @@
+namespace ZALNOVIO.Library.Models
+{
+    /// <summary>
+    /// Physical Disk Properties, as returned by api/PhysicalDisks/GetPhysicalDiskPropertiesById.
+    /// </summary>
+    public class PhysicalDiskProperties
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ZALNOVIO.Library.Models.Reporting
+{
+    /// <summary>
+    /// Report Parameter.
+    /// </summary>
+    public class ReportParameter
+    {
+    }
+}

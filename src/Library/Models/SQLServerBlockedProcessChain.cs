@@ -1,0 +1,9 @@
+namespace ZALNOVIO.Library.Models
+{
+    /// <summary>
+    /// SQLServer Blocked Process Chain.
+    /// </summary>
+    public class SQLServerBlockedProcessChain
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ZALNOVIO.Library.Models
+{
+    /// <summary>
+    /// SQLServer Database Metrics, as returned by api/SqlServerDatabaseMetrics/GetLatestSqlServerDatabasesMetricsByDatabaseId.
+    /// </summary>
+    public class SQLServerDatabaseMetrics
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ZALNOVIO.Library.Models
+{
+    /// <summary>
+    /// SQLServer Database Performance.
+    /// </summary>
+    public class SQLServerDatabasePerformance
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ZALNOVIO.Library.Models
+{
+    /// <summary>
+    /// SQLServer Deadlock Resource Waiters Owners.
+    /// </summary>
+    public class SQLServerDeadlockResourceWaitersOwners
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ZALNOVIO.Library.Models
+{
+    /// <summary>
+    /// SQLServer Instance Metrics.
+    /// </summary>
+    public class SQLServerInstanceMetrics
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ZALNOVIO.Library.Models.ServiceParameters.API.AlertEngine
+{
+    /// <summary>
+    /// Parameters posted to api/AlertEngine/SetAlertStatusAcknowledged.
+    /// </summary>
+    public class SetAlertStatusAcknowledgedParams
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ZALNOVIO.Library.Models.ServiceParameters.API.AlertEngine
+{
+    /// <summary>
+    /// Parameters posted to api/AlertEngine/SetAlertStatusIgnored.
+    /// </summary>
+    public class SetAlertStatusIgnoredParams
+    {
+    }
+}

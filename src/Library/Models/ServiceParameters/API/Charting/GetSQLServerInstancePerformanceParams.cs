@@ -1,0 +1,9 @@
+namespace ZALNOVIO.Library.Models.ServiceParameters.API.Charting
+{
+    /// <summary>
+    /// Parameters posted to api/Charting/SqlServerInstancePerformance.
+    /// </summary>
+    public class GetSQLServerInstancePerformanceParams
+    {
+    }
+}

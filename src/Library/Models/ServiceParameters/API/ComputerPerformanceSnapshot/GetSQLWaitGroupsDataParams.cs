@@ -1,0 +1,15 @@
+using System;
+
+namespace ZALNOVIO.Library.Models.ServiceParameters.API.ComputerPerformanceSnapshot
+{
+    /// <summary>
+    /// Parameters posted to api/ComputerPerformanceSnapshot/GetSQLWaitGroupsData.
+    /// </summary>
+    public class GetSQLWaitGroupsDataParams
+    {
+        public int ComputerId { get; set; }
+        public DateTime EndDate { get; set; }
+        public DateTime StartDate { get; set; }
+        public int? SQLServerInstanceId { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+
+namespace ZALNOVIO.Library.Models.ServiceParameters.API.ComputerPerformanceSnapshot
+{
+    /// <summary>
+    /// Parameters posted to api/Dashboard/GetSQLWaitTimeSessionQueries.
+    /// </summary>
+    public class GetSQLWaitTimeSessionQueriesParams
+    {
+        public int ComputerId { get; set; }
+        public int? SQLServerInstanceId { get; set; }
+        public string WaitType { get; set; }
+        public DateTime EndDate { get; set; }
+        public DateTime StartDate { get; set; }
+    }
+}

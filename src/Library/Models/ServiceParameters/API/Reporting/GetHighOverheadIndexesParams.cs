@@ -1,0 +1,14 @@
+using System;
+
+namespace ZALNOVIO.Library.Models.ServiceParameters.API.Reporting
+{
+    /// <summary>
+    /// Parameters posted to api/Reporting/GetHighOverheadIndexesReport.
+    /// </summary>
+    public class GetHighOverheadIndexesParams
+    {
+        public int? SQLServerDatabaseId { get; set; }
+        public DateTime DateFrom { get; set; }
+        public DateTime DateTo { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace ZALNOVIO.Library.Models.ServiceParameters.API.WindowsProcessPerformance
+{
+    /// <summary>
+    /// Parameters posted to api/WindowsProcessPerformance/GetWindowsProcessPerformanceDailyAverages.
+    /// </summary>
+    public class GetWindowsProcessPerformanceDailyAveragesParams
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ZALNOVIO.Library.Models
+{
+    /// <summary>
+    /// Tag, as returned by api/Tag/GetAllTags and other routes.
+    /// </summary>
+    public class Tag
+    {
+    }
+}

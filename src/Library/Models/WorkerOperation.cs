@@ -1,0 +1,9 @@
+namespace ZALNOVIO.Library.Models
+{
+    /// <summary>
+    /// Worker Operation, posted to api/WorkerOperation/Update.
+    /// </summary>
+    public class WorkerOperation
+    {
+    }
+}
