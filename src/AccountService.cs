@@ -85,7 +85,7 @@ namespace ZALNOVIO.Client.Services
                 UserId = userId
             };
 
-            var result = await PostAsync<UpdateUserParams, SaveResult<UserPerson>>("api/Account/UpdateUser", parameters, "There was an error updateing the user.");
+            var result = await PostAsync<UpdateUserParams, SaveResult<UserPerson>>("api/Account/UpdateUser", parameters, "There was an error updating the user.");
 
             return result;
         }

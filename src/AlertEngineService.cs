@@ -204,14 +204,12 @@ namespace ZALNOVIO.Client.Services
 
         public async Task<UpdateResult<AlertOperator>> UpdateAlertOperator(AlertOperator item)
         {
-            // Reuses the insert error text, so a failed update shows "inserting" to the user.
-            return await PostAsync<AlertOperator, UpdateResult<AlertOperator>>("api/AlertEngine/UpdateAlertOperator", item, "There was an error inserting the alert operator");
+            return await PostAsync<AlertOperator, UpdateResult<AlertOperator>>("api/AlertEngine/UpdateAlertOperator", item, "There was an error updating the alert operator");
         }
 
         public async Task<DeleteResult> DeleteAlertOperator(AlertOperator item)
         {
-            // Reuses the insert error text, so a failed delete shows "inserting" to the user.
-            return await PostAsync<AlertOperator, DeleteResult>("api/AlertEngine/DeleteAlertOperator", item, "There was an error inserting the alert operator");
+            return await PostAsync<AlertOperator, DeleteResult>("api/AlertEngine/DeleteAlertOperator", item, "There was an error deleting the alert operator");
         }
         #endregion alert operators
         #region alert operator groups
@@ -269,9 +267,7 @@ namespace ZALNOVIO.Client.Services
 
         public async Task<DeleteResult> DeleteAlertOperatorGroup(AlertOperatorGroup item)
         {
-            // Reuses the insert error text, so a failed group delete shows "inserting" to the
-            // user.
-            return await PostAsync<AlertOperatorGroup, DeleteResult>("api/AlertEngine/DeleteAlertOperatorGroup", item, "There was an error inserting the alert operator group");
+            return await PostAsync<AlertOperatorGroup, DeleteResult>("api/AlertEngine/DeleteAlertOperatorGroup", item, "There was an error deleting the alert operator group");
         }
 
         #endregion alert operator groups

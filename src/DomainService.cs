@@ -72,8 +72,7 @@ namespace ZALNOVIO.Client.Services
         }
 
         /// <summary>
-        /// The parameters argument is ignored. The request is always built with UserId 1, so this
-        /// overload behaves exactly like the parameterless one.
+        /// Posts the given parameters, so the caller chooses the user.
         /// </summary>
         public async Task<ObservableCollection<Domains>> GetUserDomains(GetUserDomainsParams parameters)
         {
@@ -81,10 +80,7 @@ namespace ZALNOVIO.Client.Services
                 <GetUserDomainsParams, ObservableCollection<Domains>>
                 (
                     "api/Domain/GetUserDomains",
-                    new GetUserDomainsParams()
-                    {
-                        UserId = 1
-                    },
+                    parameters,
                     "There was an error loading the user domains."
                 );
         }
@@ -118,9 +114,6 @@ namespace ZALNOVIO.Client.Services
                 );
         }
 
-        /// <summary>
-        /// Its failure message says "inserting" even though this call updates.
-        /// </summary>
         public async Task<UpdateResult<Domains>> UpdateDomain(Domains item)
         {
             return await PostAsync
@@ -128,12 +121,12 @@ namespace ZALNOVIO.Client.Services
                 (
                     "api/Domain/Update",
                     item,
-                    "There was an error inserting the domain."
+                    "There was an error updating the domain."
                 );
         }
 
         /// <summary>
-        /// The full entity is posted for a delete. Its failure message also says "inserting".
+        /// The full entity is posted for a delete.
         /// </summary>
         public async Task<DeleteResult> DeleteDomain(Domains item)
         {
@@ -142,7 +135,7 @@ namespace ZALNOVIO.Client.Services
                 (
                     "api/Domain/Delete",
                     item,
-                    "There was an error inserting the domain."
+                    "There was an error deleting the domain."
                 );
         }
     }

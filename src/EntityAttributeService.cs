@@ -36,13 +36,9 @@ namespace ZALNOVIO.Client.Services
             return await PostAsync<GetEntityAttributesParams, ObservableCollection<EntityAttribute>>("api/EntityAttributes/GetEntityAttributes", param, "There was an error retrieving the entity attributes.");
         }
 
-        /// <summary>
-        /// This method reuses the retrieval error text, so a failed save is reported as a failed
-        /// retrieval.
-        /// </summary>
         public async Task<SaveResult> SaveEntityAttribute(EntityAttribute attribute)
         {
-            return await PostAsync<EntityAttribute, SaveResult>("api/EntityAttributes/SaveEntityAttribute", attribute, "There was an error retrieving the entity attributes.");
+            return await PostAsync<EntityAttribute, SaveResult>("api/EntityAttributes/SaveEntityAttribute", attribute, "There was an error saving the entity attribute.");
         }
     }
 }

@@ -62,10 +62,8 @@ namespace ZALNOVIO.Client.Services
         /// </summary>
         public async Task<UpdateResult<Notes>> UpdateNote(Notes note)
         {
-            // This shares its error text with the list load, so a failed update is reported as a
-            // failure to load the notes list.
             return await PostAsync<Notes, UpdateResult<Notes>>("api/Notes/UpdateNote", note,
-                "There was an error loading the notes list.");
+                "There was an error updating the note information.");
         }
 
         /// <summary>
@@ -73,10 +71,8 @@ namespace ZALNOVIO.Client.Services
         /// </summary>
         public async Task<DeleteResult> DeleteNote(Notes note)
         {
-            // The delete also reuses the list-load error text, so the message alone does not tell
-            // a failed delete from a failed load.
             return await PostAsync<Notes, DeleteResult>("api/Notes/DeleteNote", note,
-                "There was an error loading the notes list.");
+                "There was an error deleting the note information.");
         }
 
         /// <summary>

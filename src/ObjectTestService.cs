@@ -38,13 +38,9 @@ namespace ZALNOVIO.Client.Services
             return await PostAsync<TestComputerParams, ObjectTestResults>("api/ObjectTest/TestComputer", parameters, "There was an error testing the computer.");
         }
 
-        /// <summary>
-        /// This method reuses the computer test's error text, so a failure here reads as a computer
-        /// test failure.
-        /// </summary>
         public async Task<ObjectTestSQLServers> TestSQLServers(TestSQLServersParams parameters)
         {
-            return await PostAsync<TestSQLServersParams, ObjectTestSQLServers>("api/ObjectTest/TestSQLServers", parameters, "There was an error testing the computer.");
+            return await PostAsync<TestSQLServersParams, ObjectTestSQLServers>("api/ObjectTest/TestSQLServers", parameters, "There was an error testing the SQL Servers.");
         }
     }
 }

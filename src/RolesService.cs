@@ -234,10 +234,8 @@ namespace ZALNOVIO.Client.Services
                 ComputerIds = computerIds
             };
 
-            // This reuses the available-computers load message, so a failed insert is reported as
-            // a failed load.
             return await PostAsync<InsertRoleComputersParams, InsertResult>("api/Roles/InsertRoleComputers", parameters,
-                "There was an error loading the available computers for the specified role.");
+                "There was an error saving the role computers.");
         }
 
         public async Task<DeleteResult> DeleteRoleComputers(int roleId, List<int> computerIds)

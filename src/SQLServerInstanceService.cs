@@ -136,8 +136,7 @@ namespace ZALNOVIO.Client.Services
         }
         /// <summary>
         /// The return type is spelled Library.Models.SQLServerInstance, although it resolves to the
-        /// same type as the bare name. The failure messages here and in
-        /// UpdateSqlServerInstanceActiveFlag say "MySql" for a SQL Server record.
+        /// same type as the bare name.
         /// </summary>
         public async Task<Library.Models.SQLServerInstance> InsertSqlServerInstance(
             InsertSqlServerInstanceParams parameters)
@@ -147,7 +146,7 @@ namespace ZALNOVIO.Client.Services
                     <InsertSqlServerInstanceParams, Library.Models.SQLServerInstance>(
                         "api/SqlServerInstance/InsertSqlServerInstance",
                         parameters,
-                        "There was an error inserting the MySql Server Instance record.");
+                        "There was an error inserting the Sql Server Instance record.");
         }
 
         /// <summary>
@@ -161,7 +160,7 @@ namespace ZALNOVIO.Client.Services
                 (
                 "api/SqlServerInstance/UpdateSqlServerInstanceActiveFlag",
                 parameters,
-                "There was an error updating the MySql Server Instance record."
+                "There was an error updating the Sql Server Instance record."
                 );
         }
     }

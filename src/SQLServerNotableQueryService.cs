@@ -247,10 +247,6 @@ namespace ZALNOVIO.Client.Services
                            "There was an error loading the Sql Server Notable Query Sessions waits.");
         }
 
-        /// <summary>
-        /// Saving an alias reuses the session waits error text, so a failed save reports a message
-        /// about loading waits.
-        /// </summary>
         public async Task<SaveResult<SQLServerNotableQuery>> UpdateSQLServerNotableQueryAlias(UpdateQueryAliasParams parameters,
                                                                                               bool showMessageBoxOnError = true)
         {
@@ -258,7 +254,7 @@ namespace ZALNOVIO.Client.Services
             // instead of relying on an exception.
             return await PostAsync<UpdateQueryAliasParams, SaveResult<SQLServerNotableQuery>>
                 ("api/SqlServerNotableQueries/UpdateQueryAlias", parameters,
-                 "There was an error loading the Sql Server Notable Query Sessions waits.",
+                 "There was an error updating the Sql Server Notable Query alias.",
                  showMessageBoxOnError: showMessageBoxOnError);
         }
 

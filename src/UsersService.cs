@@ -55,12 +55,10 @@ namespace ZALNOVIO.Client.Services
 
         public async Task<InsertResult<UserPerson>> InsertUserPerson(UserPerson item)
         {
-            // Insert and update reuse the loading error text, so their messages do not say the
-            // failure happened while saving.
             return await PostAsync<UserPerson,
                                    InsertResult<UserPerson>>
                         ("api/Users/InsertUserPerson", item,
-                         "There was an error loading the user information.");
+                         "There was an error inserting the user information.");
         }
 
         public async Task<UpdateResult<UserPerson>> UpdateUserPerson(UserPerson item)
@@ -68,7 +66,7 @@ namespace ZALNOVIO.Client.Services
             return await PostAsync<UserPerson,
                                    UpdateResult<UserPerson>>
                        ("api/Users/UpdateUserPerson", item,
-                       "There was an error loading the user information.");
+                       "There was an error updating the user information.");
         }
 
         /// <summary>
