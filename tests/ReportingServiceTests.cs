@@ -70,10 +70,11 @@ namespace ZALNOVIO.Client.Services.Tests
             Assert.Null(none.Message);
             Assert.NotNull(none.ReportData);
 
-            api.Answer(route, new { Success = true, ReportData = new { XmlDataTableSchema = "<xs:schema id=\"R\" xmlns:xs=\"http://www.w3.org/2001/XMLSchema\" />", XmlDataTable = "<R />" } });
+            var noTableSchema = Schema.Substring(0, Schema.IndexOf("<xs:element name=\"Row\">")) + "</xs:choice></xs:complexType></xs:element></xs:schema>";
+            api.Answer(route, new { Success = true, ReportData = new { XmlDataTableSchema = noTableSchema, XmlDataTable = "<R />" } });
             var noTables = await reporting.GetGenericReportDataSet(1, null);
             Assert.True(noTables.Success);
-            Assert.NotNull(noTables.ReportData);
+            Assert.Empty(noTables.ReportData.Columns);
         }
     }
 }
