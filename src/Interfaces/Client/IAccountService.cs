@@ -1,12 +1,7 @@
-using System.Net.Http.Formatting;
 using System.Threading.Tasks;
-using System.Timers;
-using System;
-using Prism.Logging;
+
 using ZALNOVIO.Client.Services.Common.Classes.Data;
-using ZALNOVIO.Client.Services.Common.Classes;
 using ZALNOVIO.Library.Models.Payloads.Account;
-using ZALNOVIO.Library.Models.ServiceParameters.API.Account;
 using ZALNOVIO.Library.Models.SprocModels;
 
 namespace ZALNOVIO.Interfaces.Client

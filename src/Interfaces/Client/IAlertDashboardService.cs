@@ -1,14 +1,8 @@
 using System.Collections.ObjectModel;
 using System.Threading.Tasks;
-using System;
-using Prism.Logging;
-using ZALNOVIO.Client.Services.Common.Classes.Data;
-using ZALNOVIO.Client.Services.Common.Classes;
+
 using ZALNOVIO.Library.Models.Dashboard;
 using ZALNOVIO.Library.Models.Payloads;
-using ZALNOVIO.Library.Models.ServiceParameters.API.Dashboard;
-using ZALNOVIO.Library.Models.ServiceParameters.API.LogicalDisks;
-using ZALNOVIO.Library.Models;
 
 namespace ZALNOVIO.Interfaces.Client
 {

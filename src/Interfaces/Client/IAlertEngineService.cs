@@ -1,14 +1,12 @@
+using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using System.Linq;
 using System.Threading.Tasks;
-using System;
-using Prism.Logging;
+
 using ZALNOVIO.Client.Services.Common.Classes.Data;
-using ZALNOVIO.Client.Services.Common.Classes;
+using ZALNOVIO.Library.Models;
 using ZALNOVIO.Library.Models.Payloads;
 using ZALNOVIO.Library.Models.ServiceParameters.API.AlertEngine;
-using ZALNOVIO.Library.Models;
 
 namespace ZALNOVIO.Interfaces.Client
 {

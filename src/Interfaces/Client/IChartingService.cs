@@ -1,13 +1,10 @@
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Threading.Tasks;
-using Prism.Logging;
-using ZALNOVIO.Client.Services.Common.Classes;
-using ZALNOVIO.Interfaces.EventsAndNotifications;
-using ZALNOVIO.Library.Models.Charting;
-using ZALNOVIO.Library.Models.Payloads;
-using ZALNOVIO.Library.Models.ServiceParameters.API.Charting;
+
 using ZALNOVIO.Library.Models;
+using ZALNOVIO.Library.Models.Charting;
+using ZALNOVIO.Library.Models.ServiceParameters.API.Charting;
 
 namespace ZALNOVIO.Interfaces.Client
 {

@@ -1,13 +1,9 @@
+using System;
 using System.Collections.ObjectModel;
 using System.Threading.Tasks;
-using System;
-using Prism.Logging;
-using ZALNOVIO.Client.Services.Common.Classes;
-using ZALNOVIO.Interfaces.EventsAndNotifications;
+
 using ZALNOVIO.Library.Models.Dashboard;
 using ZALNOVIO.Library.Models.Payloads;
-using ZALNOVIO.Library.Models.ServiceParameters.API.ComputerPerformanceSnapshot;
-using ZALNOVIO.Library.Models.ServiceParameters.API.Dashboard;
 using ZALNOVIO.Library.Models.SprocModels.ComputerChartDashboard;
 using ZALNOVIO.Library.Models.SprocModels.ComputerPerformanceSnapshot;
 

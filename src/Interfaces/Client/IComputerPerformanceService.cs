@@ -1,11 +1,8 @@
 using System.Collections.ObjectModel;
 using System.Threading.Tasks;
-using System;
-using Prism.Logging;
-using ZALNOVIO.Client.Services.Common.Classes;
-using ZALNOVIO.Interfaces.EventsAndNotifications;
-using ZALNOVIO.Library.Models.ServiceParameters.API.ComputerPerformance;
+
 using ZALNOVIO.Library.Models;
+using ZALNOVIO.Library.Models.ServiceParameters.API.ComputerPerformance;
 
 namespace ZALNOVIO.Interfaces.Client
 {

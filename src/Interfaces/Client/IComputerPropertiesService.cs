@@ -1,11 +1,7 @@
 using System.Threading.Tasks;
-using System;
-using Prism.Logging;
-using ZALNOVIO.Client.Services.Common.Classes;
-using ZALNOVIO.Interfaces.EventsAndNotifications;
-using ZALNOVIO.Library.Models.ServiceParameters.API.ComputerMetrics;
-using ZALNOVIO.Library.Models.SprocModels;
+
 using ZALNOVIO.Library.Models;
+using ZALNOVIO.Library.Models.ServiceParameters.API.ComputerMetrics;
 
 namespace ZALNOVIO.Interfaces.Client
 {

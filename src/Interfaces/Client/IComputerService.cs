@@ -1,17 +1,12 @@
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using System.Security.Claims;
 using System.Threading.Tasks;
-using System;
-using Prism.Logging;
+
 using ZALNOVIO.Client.Services.Common.Classes.Data;
-using ZALNOVIO.Client.Services.Common.Classes;
-using ZALNOVIO.Library.Models.Payloads;
+using ZALNOVIO.Library.Models;
 using ZALNOVIO.Library.Models.ServiceParameters.API.Computer;
 using ZALNOVIO.Library.Models.ServiceParameters.API.ComputerMaintenanceWindow;
-using ZALNOVIO.Library.Models.ServiceParameters.API.Dashboard;
 using ZALNOVIO.Library.Models.SprocModels;
-using ZALNOVIO.Library.Models;
 
 namespace ZALNOVIO.Interfaces.Client
 {

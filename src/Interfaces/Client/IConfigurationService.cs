@@ -1,13 +1,10 @@
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Threading.Tasks;
-using System;
-using Prism.Logging;
+
 using ZALNOVIO.Client.Services.Common.Classes.Data;
-using ZALNOVIO.Client.Services.Common.Classes;
-using ZALNOVIO.Library.Models.Payloads;
-using ZALNOVIO.Library.Models.SprocModels;
 using ZALNOVIO.Library.Models;
+using ZALNOVIO.Library.Models.Payloads;
 
 namespace ZALNOVIO.Interfaces.Client
 {

@@ -1,13 +1,9 @@
 using System.Collections.ObjectModel;
-using System.Security.Claims;
 using System.Threading.Tasks;
-using System;
-using Prism.Logging;
+
 using ZALNOVIO.Client.Services.Common.Classes.Data;
-using ZALNOVIO.Client.Services.Common.Classes;
-using ZALNOVIO.Library.Models.Payloads;
-using ZALNOVIO.Library.Models.ServiceParameters.API.Credential;
 using ZALNOVIO.Library.Models;
+using ZALNOVIO.Library.Models.ServiceParameters.API.Credential;
 
 namespace ZALNOVIO.Interfaces.Client
 {

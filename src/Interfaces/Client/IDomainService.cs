@@ -1,11 +1,10 @@
 using System.Collections.ObjectModel;
 using System.Threading.Tasks;
-using Prism.Logging;
+
 using ZALNOVIO.Client.Services.Common.Classes.Data;
-using ZALNOVIO.Client.Services.Common.Classes;
+using ZALNOVIO.Library.Models;
 using ZALNOVIO.Library.Models.Payloads.ServerExplorer;
 using ZALNOVIO.Library.Models.ServiceParameters.API.Domain;
-using ZALNOVIO.Library.Models;
 
 namespace ZALNOVIO.Interfaces.Client
 {

@@ -1,7 +1,5 @@
 using System.Threading.Tasks;
-using System;
-using Prism.Logging;
-using ZALNOVIO.Client.Services.Common.Classes;
+
 using ZALNOVIO.Library.Models.Payloads;
 
 namespace ZALNOVIO.Interfaces.Client

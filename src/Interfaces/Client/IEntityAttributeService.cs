@@ -1,11 +1,7 @@
 using System.Collections.ObjectModel;
 using System.Threading.Tasks;
-using System;
-using Prism.Logging;
+
 using ZALNOVIO.Client.Services.Common.Classes.Data;
-using ZALNOVIO.Client.Services.Common.Classes;
-using ZALNOVIO.Library.Models.ServiceParameters.API.EntityAttributes;
-using ZALNOVIO.Library.Models.ServiceParameters.API.Generic;
 using ZALNOVIO.Library.Models;
 
 namespace ZALNOVIO.Interfaces.Client

@@ -1,8 +1,7 @@
 using System.Collections.ObjectModel;
 using System.Threading.Tasks;
-using Prism.Logging;
+
 using ZALNOVIO.Client.Services.Common.Classes.Data;
-using ZALNOVIO.Client.Services.Common.Classes;
 using ZALNOVIO.Library.Models.Payloads;
 using ZALNOVIO.Library.Models.ServiceParameters.API.EventLog;
 

@@ -1,8 +1,6 @@
 using System.Collections.ObjectModel;
-using System.Net.Http.Formatting;
 using System.Threading.Tasks;
-using Prism.Logging;
-using ZALNOVIO.Client.Services.Common.Classes;
+
 using ZALNOVIO.Library.Models.SprocModels.SystemInsights;
 
 namespace ZALNOVIO.Interfaces.Client

@@ -1,11 +1,7 @@
 using System.Collections.ObjectModel;
-using System.Linq;
 using System.Threading.Tasks;
-using Prism.Logging;
+
 using ZALNOVIO.Client.Services.Common.Classes.Data;
-using ZALNOVIO.Client.Services.Common.Classes;
-using ZALNOVIO.Library.Models.Payloads;
-using ZALNOVIO.Library.Models.ServiceParameters.API.LicenseModule;
 using ZALNOVIO.Library.Models;
 
 namespace ZALNOVIO.Interfaces.Client

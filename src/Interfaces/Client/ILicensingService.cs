@@ -1,11 +1,5 @@
-using System.Security.Claims;
 using System.Threading.Tasks;
-using System;
-using Prism.Logging;
-using ZALNOVIO.Client.Services.Common.Classes.Data;
-using ZALNOVIO.Client.Services.Common.Classes;
-using ZALNOVIO.Library.Models.Payloads;
-using ZALNOVIO.Library.Models;
+
 using ZALNOVIO.Licensing.Models;
 
 namespace ZALNOVIO.Interfaces.Client

@@ -1,14 +1,8 @@
 using System.Collections.ObjectModel;
 using System.Threading.Tasks;
-using System;
-using Prism.Logging;
-using ZALNOVIO.Client.Services.Common.Classes.Data;
-using ZALNOVIO.Client.Services.Common.Classes;
-using ZALNOVIO.Library.Models.Payloads.ServerExplorer;
-using ZALNOVIO.Library.Models.Payloads;
-using ZALNOVIO.Library.Models.ServiceParameters.API.NetworkAdapter;
-using ZALNOVIO.Library.Models.SprocModels;
+
 using ZALNOVIO.Library.Models;
+using ZALNOVIO.Library.Models.Payloads.ServerExplorer;
 
 namespace ZALNOVIO.Interfaces.Client
 {

@@ -1,11 +1,9 @@
 using System.Collections.ObjectModel;
-using System.Net.Http.Formatting;
 using System.Threading.Tasks;
-using Prism.Logging;
+
 using ZALNOVIO.Client.Services.Common.Classes.Data;
-using ZALNOVIO.Client.Services.Common.Classes;
-using ZALNOVIO.Library.Models.ServiceParameters.API.Notes;
 using ZALNOVIO.Library.Models;
+using ZALNOVIO.Library.Models.ServiceParameters.API.Notes;
 
 namespace ZALNOVIO.Interfaces.Client
 {

@@ -1,9 +1,7 @@
-using System.Net.Http.Formatting;
 using System.Threading.Tasks;
-using Prism.Logging;
-using ZALNOVIO.Client.Services.Common.Classes;
-using ZALNOVIO.Library.Models.ServiceParameters.API.ObjectTest;
+
 using ZALNOVIO.Library.Models;
+using ZALNOVIO.Library.Models.ServiceParameters.API.ObjectTest;
 
 namespace ZALNOVIO.Interfaces.Client
 {

@@ -1,17 +1,10 @@
+using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Data;
-using System.IO;
-using System.Net.Http.Formatting;
 using System.Threading.Tasks;
-using System.Xml;
-using System;
-using Prism.Logging;
-using ZALNOVIO.Client.Services.Common.Classes;
-using ZALNOVIO.Library.Models.Payloads;
+
 using ZALNOVIO.Library.Models.Reporting;
-using ZALNOVIO.Library.Models.ServiceParameters.API.Generic;
-using ZALNOVIO.Library.Models.ServiceParameters.API.Reporting;
 
 namespace ZALNOVIO.Interfaces.Client
 {

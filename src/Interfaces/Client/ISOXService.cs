@@ -1,14 +1,11 @@
+using System;
 using System.Collections.ObjectModel;
 using System.Threading.Tasks;
-using System;
-using Prism.Logging;
+
 using ZALNOVIO.Client.Services.Common.Classes.Data;
-using ZALNOVIO.Client.Services.Common.Classes;
-using ZALNOVIO.Library.Models.Payloads.SOX;
-using ZALNOVIO.Library.Models.ServiceParameters.API.SOX;
-using ZALNOVIO.Library.Models.SprocModels.SOX;
-using ZALNOVIO.Library.Models.SprocModels;
 using ZALNOVIO.Library.Models;
+using ZALNOVIO.Library.Models.Payloads.SOX;
+using ZALNOVIO.Library.Models.SprocModels.SOX;
 
 namespace ZALNOVIO.Interfaces.Client
 {

@@ -1,8 +1,7 @@
 using System.Threading.Tasks;
-using Prism.Logging;
-using ZALNOVIO.Client.Services.Common.Classes;
-using ZALNOVIO.Library.Models.ServiceParameters.API.SqlServerDatabaseMetrics;
+
 using ZALNOVIO.Library.Models;
+using ZALNOVIO.Library.Models.ServiceParameters.API.SqlServerDatabaseMetrics;
 
 namespace ZALNOVIO.Interfaces.Client
 {

@@ -1,9 +1,8 @@
 using System.Collections.ObjectModel;
 using System.Threading.Tasks;
-using Prism.Logging;
-using ZALNOVIO.Client.Services.Common.Classes;
-using ZALNOVIO.Library.Models.ServiceParameters.API.SqlServerDatabasePerformance;
+
 using ZALNOVIO.Library.Models;
+using ZALNOVIO.Library.Models.ServiceParameters.API.SqlServerDatabasePerformance;
 
 namespace ZALNOVIO.Interfaces.Client
 {

@@ -1,13 +1,12 @@
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Threading.Tasks;
-using Prism.Logging;
+
 using ZALNOVIO.Client.Services.Common.Classes.Data;
-using ZALNOVIO.Client.Services.Common.Classes;
+using ZALNOVIO.Library.Models;
 using ZALNOVIO.Library.Models.Payloads.Database;
 using ZALNOVIO.Library.Models.ServiceParameters.API.SqlServerDatabase;
 using ZALNOVIO.Library.Models.SprocModels;
-using ZALNOVIO.Library.Models;
 
 namespace ZALNOVIO.Interfaces.Client
 {

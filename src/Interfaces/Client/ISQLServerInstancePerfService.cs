@@ -1,6 +1,3 @@
-using Prism.Logging;
-using ZALNOVIO.Client.Services.Common.Classes;
-
 namespace ZALNOVIO.Interfaces.Client
 {
     /// <summary>

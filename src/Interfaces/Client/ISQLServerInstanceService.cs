@@ -1,14 +1,11 @@
-using System.Collections.ObjectModel;
-using System.Net.Http;
-using System.Threading.Tasks;
 using System;
-using Prism.Logging;
-using ZALNOVIO.Client.Services.Common.Classes;
+using System.Collections.ObjectModel;
+using System.Threading.Tasks;
+
+using ZALNOVIO.Library.Models;
 using ZALNOVIO.Library.Models.Payloads.Database;
-using ZALNOVIO.Library.Models.Payloads;
 using ZALNOVIO.Library.Models.ServiceParameters.API.SqlServerInstance;
 using ZALNOVIO.Library.Models.SprocModels;
-using ZALNOVIO.Library.Models;
 
 namespace ZALNOVIO.Interfaces.Client
 {

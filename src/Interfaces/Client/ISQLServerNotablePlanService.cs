@@ -1,11 +1,8 @@
 using System.Collections.ObjectModel;
 using System.Threading.Tasks;
-using Prism.Logging;
-using ZALNOVIO.Client.Services.Common.Classes;
-using ZALNOVIO.Library.Models.Payloads;
-using ZALNOVIO.Library.Models.ServiceParameters.API.Generic;
-using ZALNOVIO.Library.Models.SprocModels;
+
 using ZALNOVIO.Library.Models;
+using ZALNOVIO.Library.Models.ServiceParameters.API.Generic;
 
 namespace ZALNOVIO.Interfaces.Client
 {

@@ -1,14 +1,12 @@
-using System.Collections.ObjectModel;
-using System.ServiceModel.Channels;
-using System.Threading.Tasks;
 using System;
-using Prism.Logging;
+using System.Collections.ObjectModel;
+using System.Threading.Tasks;
+
 using ZALNOVIO.Client.Services.Common.Classes.Data;
-using ZALNOVIO.Client.Services.Common.Classes;
+using ZALNOVIO.Library.Models;
 using ZALNOVIO.Library.Models.Payloads;
 using ZALNOVIO.Library.Models.ServiceParameters.API.SqlServerNotableQueries;
 using ZALNOVIO.Library.Models.SprocModels.NotableQuery;
-using ZALNOVIO.Library.Models;
 
 namespace ZALNOVIO.Interfaces.Client
 {

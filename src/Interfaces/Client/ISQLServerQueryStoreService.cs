@@ -1,11 +1,7 @@
-using System.Net.Http.Formatting;
-using System.Net.Http;
 using System.Threading.Tasks;
-using Prism.Logging;
-using ZALNOVIO.Client.Services.Common.Classes.Data;
-using ZALNOVIO.Client.Services.Common.Classes;
-using ZALNOVIO.Library.Models.ServiceParameters.API.SqlServerQueryStores;
+
 using ZALNOVIO.Library.Models;
+using ZALNOVIO.Library.Models.ServiceParameters.API.SqlServerQueryStores;
 
 namespace ZALNOVIO.Interfaces.Client
 {

@@ -1,18 +1,10 @@
 using System.Collections.ObjectModel;
-using System.ComponentModel.DataAnnotations;
-using System.Net.Http.Headers;
-using System.ServiceModel.Channels;
 using System.Threading.Tasks;
-using System.Windows;
-using System;
-using Prism.Logging;
+
 using ZALNOVIO.Client.Services.Common.Classes.Data;
-using ZALNOVIO.Client.Services.Common.Classes;
-using ZALNOVIO.Library.Models.Payloads;
-using ZALNOVIO.Library.Models.ServiceParameters.API.Users;
-using ZALNOVIO.Library.Models.ServiceParameters.API;
-using ZALNOVIO.Library.Models.SprocModels;
 using ZALNOVIO.Library.Models;
+using ZALNOVIO.Library.Models.Payloads;
+using ZALNOVIO.Library.Models.SprocModels;
 
 namespace ZALNOVIO.Interfaces.Client
 {

@@ -1,10 +1,7 @@
 using System.Collections.ObjectModel;
-using System.Net.Http.Formatting;
 using System.Threading.Tasks;
-using Prism.Logging;
+
 using ZALNOVIO.Client.Services.Common.Classes.Data;
-using ZALNOVIO.Client.Services.Common.Classes;
-using ZALNOVIO.Library.Models.ServiceParameters.API.Generic;
 using ZALNOVIO.Library.Models;
 
 namespace ZALNOVIO.Interfaces.Client

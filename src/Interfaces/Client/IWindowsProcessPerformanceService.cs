@@ -1,13 +1,9 @@
 using System.Collections.ObjectModel;
-using System.ServiceModel.Channels;
 using System.Threading.Tasks;
-using System;
-using Prism.Logging;
-using ZALNOVIO.Client.Services.Common.Classes.Data;
-using ZALNOVIO.Client.Services.Common.Classes;
+
+using ZALNOVIO.Library.Models;
 using ZALNOVIO.Library.Models.ServiceParameters.API.WindowsProcessPerformance;
 using ZALNOVIO.Library.Models.SprocModels;
-using ZALNOVIO.Library.Models;
 
 namespace ZALNOVIO.Interfaces.Client
 {

@@ -1,9 +1,7 @@
 using System.Collections.ObjectModel;
 using System.Threading.Tasks;
-using Prism.Logging;
+
 using ZALNOVIO.Client.Services.Common.Classes.Data;
-using ZALNOVIO.Client.Services.Common.Classes;
-using ZALNOVIO.Library.Models.ServiceParameters.API.WorkerOperation;
 using ZALNOVIO.Library.Models;
 
 namespace ZALNOVIO.Interfaces.Client
