@@ -47,7 +47,7 @@ namespace ZALNOVIO.Client.Services.Common.Classes
             {
                 using (var request = new HttpRequestMessage(HttpMethod.Post, new Uri(serviceUri, route)))
                 {
-                    request.Content = new ObjectContent<TPayload>(payload, new JsonMediaTypeFormatter());
+                    request.Content = new ObjectContent<TPayload>(payload, JsonFormatter);
                     request.Headers.Authorization = new AuthenticationHeaderValue("Basic", credentials);
                     using (var response = await httpClient.SendAsync(request))
                     {
@@ -76,6 +76,7 @@ namespace ZALNOVIO.Client.Services.Common.Classes
         #region Private Members
 
         private static readonly HttpClient httpClient = new HttpClient();
+        private static readonly JsonMediaTypeFormatter JsonFormatter = new JsonMediaTypeFormatter();
         private readonly Uri serviceUri;
         private readonly string credentials;
         private readonly ILoggerFacade logger;

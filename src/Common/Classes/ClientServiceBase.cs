@@ -85,12 +85,12 @@ namespace ZALNOVIO.Client.Services.Common.Classes
 
         protected Task<TResult> PostAsync<TPayload, TResult>(string route, TPayload payload, string errorMessage, Priority priority = DefaultPriority, bool throwException = true, MediaTypeFormatter formatter = null, bool addToErrorCount = true, bool isPublished = false, bool showMessageBoxOnError = true)
         {
-            return SendAsync<TResult>(HttpMethod.Post, route, new ObjectContent<TPayload>(payload, new JsonMediaTypeFormatter()), true, errorMessage, priority, throwException, formatter, addToErrorCount, isPublished, showMessageBoxOnError);
+            return SendAsync<TResult>(HttpMethod.Post, route, new ObjectContent<TPayload>(payload, JsonFormatter), true, errorMessage, priority, throwException, formatter, addToErrorCount, isPublished, showMessageBoxOnError);
         }
 
         protected Task PostAsync<TPayload>(string route, TPayload payload, string errorMessage, Priority priority = DefaultPriority, bool throwException = true)
         {
-            return SendAsync<object>(HttpMethod.Post, route, new ObjectContent<TPayload>(payload, new JsonMediaTypeFormatter()), false, errorMessage, priority, throwException, null, true, false, true);
+            return SendAsync<object>(HttpMethod.Post, route, new ObjectContent<TPayload>(payload, JsonFormatter), false, errorMessage, priority, throwException, null, true, false, true);
         }
 
         #endregion Requests
@@ -154,6 +154,7 @@ namespace ZALNOVIO.Client.Services.Common.Classes
         #region Private Members
 
         private const Priority DefaultPriority = Priority.Medium;
+        private static readonly JsonMediaTypeFormatter JsonFormatter = new JsonMediaTypeFormatter();
         private readonly ILoggerFacade logger;
         private readonly IEventAggregator eventAggregator;
         private readonly FormsAuthenticationAssistant serviceHelper;
