@@ -143,11 +143,14 @@ namespace ZALNOVIO.Client.Services
             // the continuation restarts it with the new expiry.
             refreshTokenTimer.Stop();
 
-            // The continuation runs whether the refresh succeeded or failed, so a failed refresh
-            // still restarts the timer with the stored token and expiry.
+            // A failed refresh has been reported by the base class; reading its exception
+            // observes it, and the timer stays stopped until the next Login starts it again.
             RefreshLogin().ContinueWith(t =>
             {
-                this.StartRefreshTokenTimer();
+                if (t.Exception == null)
+                {
+                    this.StartRefreshTokenTimer();
+                }
             });
         }
 

@@ -87,6 +87,15 @@ namespace ZALNOVIO.Client.Services.Tests
             Assert.Equal("{\"RefreshToken\":\"" + login.RefreshToken + "\"}", refresh.Body);
             Assert.NotEqual(login.AccessToken, api.Helper.AuthToken);
             Assert.NotEqual(login.RefreshToken, api.Helper.RefreshToken);
+
+            // A refused refresh is reported and stops the timer until the next Login starts it.
+            api.Helper.RefreshToken = "revoked";
+            await Task.Delay(3000);
+            Assert.Single(api.Server.Requests, r => r.Body.Contains("revoked"));
+            Assert.Contains(api.Logged, m => m.Contains("There was an error refreshing the access token."));
+            login = await api.Service<AccountService>().Login("admin", "secret");
+            await Task.Delay(2000);
+            Assert.Contains(api.Server.Requests, r => r.Body.Contains(login.RefreshToken));
         }
     }
 }
