@@ -78,7 +78,7 @@ namespace ZALNOVIO.Client.Services
         {
             // SelectFields is passed as the same IEnumerable instance, not copied. A lazy sequence
             // is enumerated only when the body is serialized, during the post.
-            GetIISWebServerPerformanceChartDataParams t = new GetIISWebServerPerformanceChartDataParams()
+            GetIISWebServerPerformanceChartDataParams parameters = new GetIISWebServerPerformanceChartDataParams()
             {
                 ComputerId = computerId,
                 EndDate = endDate,
@@ -86,7 +86,7 @@ namespace ZALNOVIO.Client.Services
                 StartDate = startDate
             };
 
-            return await base.PostAsync<GetIISWebServerPerformanceChartDataParams, ObservableCollection<v_IISWebServerSitePerformanceChart>>("api/Charting/GetIISWebServerPerformanceChartData", t, "There was an error loading the IIS web site Performance data.", isPublished: true);
+            return await base.PostAsync<GetIISWebServerPerformanceChartDataParams, ObservableCollection<v_IISWebServerSitePerformanceChart>>("api/Charting/GetIISWebServerPerformanceChartData", parameters, "There was an error loading the IIS web site Performance data.", isPublished: true);
         }
 
         public async Task<ObservableCollection<v_SQLServerIndexUsageHistoryChart>> GetSqlServerIndexUsageHistoryChart(GetSqlServerIndexUsageHistoryChartParams Parameters) => await base.PostAsync<GetSqlServerIndexUsageHistoryChartParams, ObservableCollection<v_SQLServerIndexUsageHistoryChart>>("api/Charting/GetSqlServerIndexUsageHistoryChart", Parameters, "There was an error loading the Sql Server Index Usage History data.", isPublished: true);
