@@ -40,7 +40,7 @@ namespace ZALNOVIO.Client.Services
         /// </summary>
         public async Task<GetApplicationVersionResult> GetApplicationVersion()
         {
-            return await GetAsync<GetApplicationVersionResult>("api/Configuration/GetApplicationVersion", "There was an error retrieving the Application Version.", Prism.Logging.Priority.High, throwException: false);
+            return await GetAsync<GetApplicationVersionResult>("api/Configuration/GetApplicationVersion", "There was an error retrieving the Application Version.", Priority.High, throwException: false);
         }
 
         public async Task<ObservableCollection<ConfigurationGroup>> GetConfigurationGroups()

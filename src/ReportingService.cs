@@ -142,7 +142,7 @@ namespace ZALNOVIO.Client.Services
             // This is the only call that passes an explicit JsonMediaTypeFormatter along with a
             // High priority and a true flag.
             var result = await PostAsync<GetGenericReportDataSetParams, ReportResult<GenericReportData>>("api/Reporting/GetGenericReportDataSet",
-                new GetGenericReportDataSetParams { Parameters = parameters, ReportMetadataId = reportMetadataId }, "There was an error loading the report data.", Prism.Logging.Priority.High, true, new JsonMediaTypeFormatter());
+                new GetGenericReportDataSetParams { Parameters = parameters, ReportMetadataId = reportMetadataId }, "There was an error loading the report data.", Priority.High, true, new JsonMediaTypeFormatter());
             // Both the schema and the data must be present. If either is missing, the code falls
             // through to the empty-table result, even when Success is true.
             if (result != null && result.Success && result.ReportData != null && result.ReportData.XmlDataTable != null && result.ReportData.XmlDataTableSchema != null)

@@ -129,7 +129,7 @@ namespace ZALNOVIO.Client.Services
         {
             // The error text is built over two lines because a delete can fail while users are
             // still linked to the role, and the message points to that cause.
-            string errorMessage = "There was an error deleting the role." + System.Environment.NewLine + "" +
+            string errorMessage = "There was an error deleting the role." + System.Environment.NewLine +
                         "This could be because there are still users associated to the role.";
             // A DeleteResult comes back here, while DeleteUserRoles returns nothing.
             return await PostAsync<Roles, DeleteResult>("api/Roles/DeleteRole", item, errorMessage);

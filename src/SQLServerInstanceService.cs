@@ -134,16 +134,12 @@ namespace ZALNOVIO.Client.Services
                     "There was an error loading the Sql Server Deadlock Resource Owners and Waiters list."
                     );
         }
-        /// <summary>
-        /// The return type is spelled Library.Models.SQLServerInstance, although it resolves to the
-        /// same type as the bare name.
-        /// </summary>
-        public async Task<Library.Models.SQLServerInstance> InsertSqlServerInstance(
+        public async Task<SQLServerInstance> InsertSqlServerInstance(
             InsertSqlServerInstanceParams parameters)
         {
             return
                 await PostAsync
-                    <InsertSqlServerInstanceParams, Library.Models.SQLServerInstance>(
+                    <InsertSqlServerInstanceParams, SQLServerInstance>(
                         "api/SqlServerInstance/InsertSqlServerInstance",
                         parameters,
                         "There was an error inserting the Sql Server Instance record.");

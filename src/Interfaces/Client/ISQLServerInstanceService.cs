@@ -21,7 +21,7 @@ namespace ZALNOVIO.Interfaces.Client
         Task<SQLServerInstanceProperties> GetLatestSqlServerInstanceMetrics(int sqlServerInstanceId);
         Task<ObservableCollection<SQLServerDeadlockDisplay>> GetSQLServerDeadlocksByDateRange(int sqlServerInstanceId, DateTime beginDate, DateTime endDate);
         Task<SQLServerDeadlockResourceWaitersOwners> GetSQLServerDeadlockResourceOwnerAndWaiters(int sqlServerDeadlockId);
-        Task<Library.Models.SQLServerInstance> InsertSqlServerInstance(InsertSqlServerInstanceParams parameters);
+        Task<SQLServerInstance> InsertSqlServerInstance(InsertSqlServerInstanceParams parameters);
         Task UpdateSqlServerInstanceActiveFlag(UpdateSqlServerInstanceActiveFlagParams parameters);
     }
 }
