@@ -50,9 +50,7 @@ namespace ZALNOVIO.Client.Services
                 WindowsUsername = windowsUsername
             };
 
-            var result = await PostAsync<CreateUserParams, SaveResult<UserPerson>>("api/Account/CreateUser", parameters, "There was an error creating the user.");
-
-            return result;
+            return await PostAsync<CreateUserParams, SaveResult<UserPerson>>("api/Account/CreateUser", parameters, "There was an error creating the user.");
         }
 
         public async Task<SaveResult<UserPerson>> UpdateUser(
@@ -85,9 +83,7 @@ namespace ZALNOVIO.Client.Services
                 UserId = userId
             };
 
-            var result = await PostAsync<UpdateUserParams, SaveResult<UserPerson>>("api/Account/UpdateUser", parameters, "There was an error updating the user.");
-
-            return result;
+            return await PostAsync<UpdateUserParams, SaveResult<UserPerson>>("api/Account/UpdateUser", parameters, "There was an error updating the user.");
         }
 
         /// <summary>

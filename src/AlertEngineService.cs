@@ -88,18 +88,15 @@ namespace ZALNOVIO.Client.Services
 
         public async Task<InsertResult<AlertCondition>> InsertAlertCondition(AlertCondition Item)
         {
-            var result = await PostAsync<AlertCondition, InsertResult<AlertCondition>>("api/AlertEngine/InsertAlertCondition", Item, "There was an error creating the alert condition");
-            return result;
+            return await PostAsync<AlertCondition, InsertResult<AlertCondition>>("api/AlertEngine/InsertAlertCondition", Item, "There was an error creating the alert condition");
         }
         public async Task<UpdateResult<AlertCondition>> UpdateAlertCondition(AlertCondition Item)
         {
-            var result = await PostAsync<AlertCondition, UpdateResult<AlertCondition>>("api/AlertEngine/UpdateAlertCondition", Item, "There was an error updating the alert condition");
-            return result;
+            return await PostAsync<AlertCondition, UpdateResult<AlertCondition>>("api/AlertEngine/UpdateAlertCondition", Item, "There was an error updating the alert condition");
         }
         public async Task<DeleteResult> DeleteAlertCondition(AlertCondition Item)
         {
-            var result = await PostAsync<AlertCondition, DeleteResult>("api/AlertEngine/DeleteAlertCondition", Item, "There was an error deleting the alert condition");
-            return result;
+            return await PostAsync<AlertCondition, DeleteResult>("api/AlertEngine/DeleteAlertCondition", Item, "There was an error deleting the alert condition");
         }
 
         /// <summary>
@@ -108,9 +105,7 @@ namespace ZALNOVIO.Client.Services
         public async Task<AlertCondition> GetAlertConditionById(int AlertConditionId, bool IncludeReferences)
         {
             var parameters = new GetAlertConditionByIdParams() { AlertConditionId = AlertConditionId, IncludeReferences = IncludeReferences };
-            var conditions = await PostAsync<GetAlertConditionByIdParams, AlertCondition>("api/AlertEngine/GetAlertConditionById", parameters, "There was an error getting the alert condition information.");
-
-            return conditions;
+            return await PostAsync<GetAlertConditionByIdParams, AlertCondition>("api/AlertEngine/GetAlertConditionById", parameters, "There was an error getting the alert condition information.");
         }
 
 
@@ -136,8 +131,7 @@ namespace ZALNOVIO.Client.Services
         }
         public async Task<InsertResult<AlertDefinition>> InsertAlertDefinition(AlertDefinition Item)
         {
-            var result = await PostAsync<AlertDefinition, InsertResult<AlertDefinition>>("api/AlertEngine/InsertAlertDefinition", Item, "There was an error inserting the alert definition");
-            return result;
+            return await PostAsync<AlertDefinition, InsertResult<AlertDefinition>>("api/AlertEngine/InsertAlertDefinition", Item, "There was an error inserting the alert definition");
         }
 
         /// <summary>
@@ -152,8 +146,7 @@ namespace ZALNOVIO.Client.Services
                 AlertConditions = Item.AlertConditions.ToList(),
             };
 
-            var result = await PostAsync<InsertAlertDefinitionWithConditionsParams, InsertResult<AlertDefinition>>("api/AlertEngine/InsertAlertDefinitionWithConditions", parameters, "There was an error inserting the alert definition");
-            return result;
+            return await PostAsync<InsertAlertDefinitionWithConditionsParams, InsertResult<AlertDefinition>>("api/AlertEngine/InsertAlertDefinitionWithConditions", parameters, "There was an error inserting the alert definition");
         }
 
         /// <summary>
@@ -168,19 +161,16 @@ namespace ZALNOVIO.Client.Services
                 NewName = newName
             };
 
-            var result = await PostAsync<CopyAlertDefinitionParams, SaveResult>("api/AlertEngine/CopyAlertDefinition", parameters, "There was an error copying the alert definitions");
-            return result;
+            return await PostAsync<CopyAlertDefinitionParams, SaveResult>("api/AlertEngine/CopyAlertDefinition", parameters, "There was an error copying the alert definitions");
         }
 
         public async Task<UpdateResult<AlertDefinition>> UpdateAlertDefinition(AlertDefinition Item)
         {
-            var result = await PostAsync<AlertDefinition, UpdateResult<AlertDefinition>>("api/AlertEngine/UpdateAlertDefinition", Item, "There was an error updating the alert definitions");
-            return result;
+            return await PostAsync<AlertDefinition, UpdateResult<AlertDefinition>>("api/AlertEngine/UpdateAlertDefinition", Item, "There was an error updating the alert definitions");
         }
         public async Task<DeleteResult> DeleteAlertDefinition(AlertDefinition Item)
         {
-            var result = await PostAsync<AlertDefinition, DeleteResult>("api/AlertEngine/DeleteAlertDefinition", Item, "There was an error deleting the alert definitions");
-            return result;
+            return await PostAsync<AlertDefinition, DeleteResult>("api/AlertEngine/DeleteAlertDefinition", Item, "There was an error deleting the alert definitions");
         }
         #endregion alert definition
         #region alert history
@@ -310,8 +300,7 @@ namespace ZALNOVIO.Client.Services
 
         public async Task<AlertDefinitionsGridData> GetAlertDefinitionsGridData()
         {
-            var result = await PostAsync<AlertDefinitionsGridData>("api/AlertEngine/GetAlertDefinitionsGridData", "There was an error loading the alert definitions");
-            return result;
+            return await PostAsync<AlertDefinitionsGridData>("api/AlertEngine/GetAlertDefinitionsGridData", "There was an error loading the alert definitions");
         }
 
         #endregion alert display page
