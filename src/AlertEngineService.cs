@@ -110,7 +110,7 @@ namespace ZALNOVIO.Client.Services
 
 
         #endregion alert condition
-        #region alert defintion
+        #region alert definition
         public async Task<ObservableCollection<AlertDefinition>> GetAlertDefinitions()
         {
             return await PostAsync<ObservableCollection<AlertDefinition>>("api/AlertEngine/GetAlertDefinitions", "There was an error loading the alert definitions");

@@ -13,8 +13,8 @@ using ZALNOVIO.Library.Models.ServiceParameters.API.LicenseModule;
 namespace ZALNOVIO.Client.Services
 {
     /// <summary>
-    /// This class has no summary of its own but follows the same base-class pattern as the other
-    /// services.
+    /// Client for the license module endpoints: all modules, their availability, and the modules
+    /// of each computer.
     /// </summary>
     public class LicenseModuleService : ClientServiceBase, ILicenseModuleService
     {

@@ -197,8 +197,7 @@ namespace ZALNOVIO.Client.Services
         }
 
         /// <summary>
-        /// This comes with no interface summary. It returns ComputerDropDown items rather than full
-        /// computer records.
+        /// Returns ComputerDropDown items rather than full computer records.
         /// </summary>
         public async Task<ObservableCollection<ComputerDropDown>> GetAssignedRoleComputers(int roleId)
         {
